@@ -30,4 +30,11 @@ public class RoundTripTests
 
         AssertRoundTrips(message);
     }
+
+    [Fact]
+    public void DocumentCommentEnvelopeSurvivesBytesAndJson()
+    {
+        var comment = new DocumentCommentResponse { Id = "c-1", DocumentId = "po-7", Text = "Deliver to gate 2", DocCode = "PO" };
+        AssertRoundTrips(new DocumentCommentResDtoMessage { Status = 200, Data = comment });
+    }
 }
