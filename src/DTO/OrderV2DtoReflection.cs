@@ -289,9 +289,16 @@ namespace App.Grpc.Protobuf.Purchase.v1.DTO {
             "ZRItCgdCYXRjaElkGAIgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1Zh",
             "bHVlEikKA1F0eRgDIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5Eb3VibGVWYWx1",
             "ZRIvCglCYXRjaENvZGUYBCABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5n",
-            "VmFsdWVCdKoCIUFwcC5HcnBjLlByb3RvYnVmLlB1cmNoYXNlLnYxLkRUT8oC",
-            "IUFwcFxHcnBjXFByb3RvYnVmXFB1cmNoYXNlXHYxXERUT+ICKUFwcFxHcnBj",
-            "XFByb3RvYnVmXFB1cmNoYXNlXHYxXEdQQk1ldGFkYXRhYgZwcm90bzM="));
+            "VmFsdWUiNwohU3luY1N1cHBsaWVyT3BlblBPc1RvUG9ydGFsUmVxRHRvEhIK",
+            "ClN1cHBsaWVySWQYASABKAki6wEKJVN5bmNTdXBwbGllck9wZW5QT3NUb1Bv",
+            "cnRhbFJlc01lc3NhZ2USDgoGc3RhdHVzGAEgASgFEisKBXRpdGxlGAIgASgL",
+            "MhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlElYKBmVycm9ycxgDIAMo",
+            "CzJGLmFwaS5wdXJjaGFzZS52MS5kdG8uU3luY1N1cHBsaWVyT3BlblBPc1Rv",
+            "UG9ydGFsUmVzTWVzc2FnZS5FcnJvcnNFbnRyeRotCgtFcnJvcnNFbnRyeRIL",
+            "CgNrZXkYASABKAkSDQoFdmFsdWUYAiABKAk6AjgBQnSqAiFBcHAuR3JwYy5Q",
+            "cm90b2J1Zi5QdXJjaGFzZS52MS5EVE/KAiFBcHBcR3JwY1xQcm90b2J1ZlxQ",
+            "dXJjaGFzZVx2MVxEVE/iAilBcHBcR3JwY1xQcm90b2J1ZlxQdXJjaGFzZVx2",
+            "MVxHUEJNZXRhZGF0YWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.CustomSharedLib.v1.DTO.CommonSharedOrderV1DtoReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
@@ -304,7 +311,9 @@ namespace App.Grpc.Protobuf.Purchase.v1.DTO {
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.OrderListResV2DtoMessage), global::App.Grpc.Protobuf.Purchase.v1.DTO.OrderListResV2DtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportPurchaseOrderRequest), global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportPurchaseOrderRequest.Parser, new[]{ "Id", "SeriesId", "Series", "OrderDate", "SchedualDate", "SourceDocumentId", "SourceRecordId", "SourceRecordNo", "PaymentTermsId", "DeliveryTermsId", "PaymentTermNumberOfDays", "Notes", "Reference", "Reference2", "WarehouseId", "TargetWarehouseId", "TermsAndConditions", "CorrelationalId", "RepresintativeId", "OrderNo", "StateId", "CustomFields", "LocationId", "TargetLocationId", "SourceDocCode", "TargetWarehouseCode", "WarehouseCode", "LocationCode", "RepresintativeCode", "TargetLocationCode", "PaymentTermCode", "DeliveryTermCode", "CurrencyId", "ExchangeRate", "DiscountAsOrderLevel", "IsPercentageDiscount", "DiscountPercent", "DiscountTotal", "IsInclusiveTax", "TaxTotal", "SubTotal", "TotalAmount", "Adjustment", "DueDate", "CurrencyCode", "IsRecurring", "StartRecurring", "EndRecurring", "RecurringProfileId", "DaysCount", "NextExecution", "IsReturnOrder", "ReturnReason", "ReturnReference", "ReturnReferenceId", "Items", "SpecificFields", "SupplierId", "PartnerCode", "ShipmentReference", "SupplierNotes", "OldWarehouseId", "PlanAdviceOrderId", "OrderToProcessInventoryId", "ReceiptDate", "FinanceGroupId", "BusinessPartnerChannel", "BusinessPartnerType", "LineOfBusiness", "SalesTerritories", "IndustryCode", "IsAutoOrder", "IsPlannedOrder", "HasInvoice", "IsLocked", "Receipts", "Invoices", "ExchangeOp" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportPurchaseOrderItemsRequest), global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportPurchaseOrderItemsRequest.Parser, new[]{ "Id", "ItemId", "ItemDesc", "Qty", "UnitId", "UnitFactor", "WarehouseId", "SchedualDate", "CustomFields", "LineNo", "LocationId", "TargetWarehouseId", "TargetLocationId", "Reference", "Reference2", "ItemBatches", "BatchId", "DemandQty", "OrderQty", "DepartmentId", "CorrelationalId", "SpecificFields", "ItemCode", "WarehouseCode", "LocationCode", "UnitCode", "TargetWarehouseCode", "TargetLocationCode", "DepartmentCode", "BatchCode", "Price", "PriceUnitId", "PriceUnitFactor", "Amount", "DiscountPercent", "DiscountAmount", "VatCodeId", "VatPercent", "VatAmount", "PriceUnitCode", "VatCode" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportSalesOrderLineBatchReq), global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportSalesOrderLineBatchReq.Parser, new[]{ "Id", "BatchId", "Qty", "BatchCode" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportSalesOrderLineBatchReq), global::App.Grpc.Protobuf.Purchase.v1.DTO.DynamicImportSalesOrderLineBatchReq.Parser, new[]{ "Id", "BatchId", "Qty", "BatchCode" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.SyncSupplierOpenPOsToPortalReqDto), global::App.Grpc.Protobuf.Purchase.v1.DTO.SyncSupplierOpenPOsToPortalReqDto.Parser, new[]{ "SupplierId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Purchase.v1.DTO.SyncSupplierOpenPOsToPortalResMessage), global::App.Grpc.Protobuf.Purchase.v1.DTO.SyncSupplierOpenPOsToPortalResMessage.Parser, new[]{ "Status", "Title", "Errors" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
           }));
     }
     #endregion

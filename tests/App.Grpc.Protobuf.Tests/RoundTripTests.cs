@@ -1,3 +1,4 @@
+using App.Grpc.Protobuf.CustomSharedLib.v1.DTO;
 using App.Grpc.Protobuf.Purchase.v1.DTO;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
@@ -36,5 +37,22 @@ public class RoundTripTests
     {
         var comment = new DocumentCommentResponse { Id = "c-1", DocumentId = "po-7", Text = "Deliver to gate 2", DocCode = "PO" };
         AssertRoundTrips(new DocumentCommentResDtoMessage { Status = 200, Data = comment });
+    }
+
+    [Fact]
+    public void OrderV2EnvelopeWithSharedOrderPartsSurvivesBytesAndJson()
+    {
+        var order = new OrderResponseV2
+        {
+            Id = "po-9", OrderNo = "PO-0009", SupplierId = "sup-1", StateId = "approved", IsReturnOrder = true,
+            StateRes = new OrderStateResDto { Id = "approved", Name = "Approved" },
+            AmountDetails = new OrderHeaderAmountResDto { CurrencyId = "EUR", SubTotal = 100, TaxTotal = 21, TotalAmount = 121 },
+            RecursionDetails = new OrderHeaderRecurrsionResDto { IsRecurring = true, DaysCount = 30, NextExecution = Timestamp.FromDateTime(new System.DateTime(2027, 1, 15, 0, 0, 0, System.DateTimeKind.Utc)) },
+            ReturnDetails = new OrderHeaderReturnResDto { ReturnReason = "damaged", ReturnReferenceId = "po-7" },
+        };
+        order.Items.Add(new CommonOrderLineWithAmountResponse { Id = "l-1", OrderId = "po-9", ItemId = "bolt-m8", Qty = 10, Price = 10, Amount = 100, VatAmount = 21 });
+        order.SpecificFields["dock"] = "B";
+
+        AssertRoundTrips(new OrderResV2DtoMessage { Status = 200, Data = order });
     }
 }
