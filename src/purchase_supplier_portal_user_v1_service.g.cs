@@ -3,7 +3,6 @@
 
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
-using pbi = global::Google.Protobuf.Internal;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using grpc = global::Grpc.Core;

@@ -55,4 +55,14 @@ public class RoundTripTests
 
         AssertRoundTrips(new OrderResV2DtoMessage { Status = 200, Data = order });
     }
+
+    [Fact]
+    public void SupplierContactEnvelopeWithErrorsSurvivesBytesAndJson()
+    {
+        var contact = new SupplierContactResponse { Id = "ct-1", SupplierId = "sup-1", FirstName = "Ana", Email = "", IsEnabled = false };
+        var message = new SupplierContactResDtoMessage { Status = 409, Title = "Conflict", Data = contact };
+        message.Errors["Email"] = "already used by ct-0";
+
+        AssertRoundTrips(message);
+    }
 }
